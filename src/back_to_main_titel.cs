@@ -1,0 +1,20 @@
+using UnityEngine;
+using UnityEngine.SceneManagement;
+
+
+public partial class back_to_main_titel : MonoBehaviour
+{
+    /// <summary>
+    /// GetKeyDown is true only on the frame the key goes down, so holding Escape loads the scene
+    /// once.
+    /// </summary>
+    void Update()
+    {
+        if (Input.GetKeyDown(KeyCode.Escape))
+        {
+            ChangeScene.changeScene(scen_num);
+        }
+    }
+
+
+}
