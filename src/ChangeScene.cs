@@ -3,6 +3,8 @@ using UnityEngine.SceneManagement;
 
 public partial class ChangeScene : MonoBehaviour
 {
+    public GameObject Object;
+    public int scenenum;
     public void savepos()
     {
         // The "pos" key must match the one moveonprojekt reads. Call this before changeScene so

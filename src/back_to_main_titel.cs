@@ -4,6 +4,7 @@ using UnityEngine.SceneManagement;
 
 public partial class back_to_main_titel : MonoBehaviour
 {
+    public int scen_num;
     /// <summary>
     /// GetKeyDown is true only on the frame the key goes down, so holding Escape loads the scene
     /// once.

@@ -3,6 +3,8 @@ using UnityEngine.SceneManagement;
 
 public partial class moveonprojekt : MonoBehaviour
 {
+    public GameObject play_Object;
+    public float min, max;
     // Start is called before the first frame update
     void Start()
     {
